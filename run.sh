@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Campus: ./run.sh start | stop | test
-#   start: builds, starts PostgreSQL (schema loaded on first start), the service and nginx, and says where they are.
+#   start: builds, starts PostgreSQL (schema loaded on first start), the service, the site and nginx, and says where they are.
 #   test:  builds, starts what the tests need, runs all tests, stops what it started.
 set -u
 cd "$(dirname "$0")"
@@ -50,9 +50,10 @@ start() {
     start_db
     mkdir -p "$RUN/tmp"
     start_app "$ROOT/003_NegociWS/src" 9081
+    start_app "$ROOT/005_teltenof9c15d540d7c/src/WebCampus" 9080
     nginx -p "$RUN/" -c "$ROOT/nginx.conf" >"$RUN/nginx.log" 2>&1 &
     echo $! >"$RUN/nginx.pid.run"
-    wait_url http://127.0.0.1:8081/Service1.svc?wsdl || { stop; exit 1; }
+    wait_url http://127.0.0.1:8081/Service1.svc?wsdl && wait_url http://127.0.0.1:8080/Default.aspx || { stop; exit 1; }
 }
 
 stop() {
@@ -66,7 +67,7 @@ stop() {
 case "${1:-}" in
 start)
     start
-    echo "Service: http://127.0.0.1:8081/Service1.svc (PostgreSQL on 127.0.0.1:$PGPORT). Stop with ./run.sh stop"
+    echo "Site: http://127.0.0.1:8080/  Service: http://127.0.0.1:8081/Service1.svc (PostgreSQL on 127.0.0.1:$PGPORT). Stop with ./run.sh stop"
     ;;
 stop)
     stop

@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+
+namespace Campus.Tests
+{
+    // A visitor of the running site: keeps the session cookie, and posts a page back with its hidden fields.
+    public class Navegador
+    {
+        private readonly CookieContainer galetes = new CookieContainer();
+        public string Html { get; private set; }
+        public Uri Url { get; private set; }
+
+        public string Get(string pagina)
+        {
+            return Enviar(new Uri(new Uri(ConfigurationManager.AppSettings["Lloc"]), pagina), null);
+        }
+
+        // Posts the current page back: its hidden fields, then the given ones. A name with no '$' is a control of MainContent, but for the page's own __ fields.
+        public string Post(params string[] camps)
+        {
+            var valors = Regex.Matches(Html, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\"")
+                .Cast<Match>().ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
+            for (int i = 0; i < camps.Length; i += 2)
+                valors[camps[i].Contains("$") || camps[i].StartsWith("__") ? camps[i] : "ctl00$MainContent$" + camps[i]] = camps[i + 1];
+            return Enviar(Url, string.Join("&", valors.Select(v => WebUtility.UrlEncode(v.Key) + "=" + WebUtility.UrlEncode(v.Value))));
+        }
+
+        // Raises a control's postback event, as its __doPostBack link does.
+        public string PostBack(string control, string argument = "")
+        {
+            return Post("__EVENTTARGET", control.Contains("$") ? control : "ctl00$MainContent$" + control, "__EVENTARGUMENT", argument);
+        }
+
+        public string Entrar(string dni, string pwd)
+        {
+            Get("Usuaris/Validar.aspx");
+            return Post("txtDNI", dni, "txtPwd", pwd, "cmdValidar", "Entrar");
+        }
+
+        private string Enviar(Uri url, string dades)
+        {
+            var peticio = (HttpWebRequest)WebRequest.Create(url);
+            peticio.CookieContainer = galetes;
+            peticio.UserAgent = "Campus.Tests";
+            if (dades != null)
+            {
+                peticio.Method = "POST";
+                peticio.ContentType = "application/x-www-form-urlencoded";
+                byte[] bytes = Encoding.UTF8.GetBytes(dades);
+                using (Stream s = peticio.GetRequestStream())
+                    s.Write(bytes, 0, bytes.Length);
+            }
+            HttpWebResponse resposta;
+            try
+            {
+                resposta = (HttpWebResponse)peticio.GetResponse();
+            }
+            catch (WebException e) when (e.Response != null)
+            {
+                resposta = (HttpWebResponse)e.Response;
+            }
+            using (resposta)
+            using (var lector = new StreamReader(resposta.GetResponseStream(), Encoding.UTF8))
+            {
+                Url = resposta.ResponseUri;
+                Html = lector.ReadToEnd();
+                if (resposta.StatusCode != HttpStatusCode.OK)
+                    throw new InvalidOperationException(url + ": " + (int)resposta.StatusCode + "\n" + Html);
+                return Html;
+            }
+        }
+    }
+}
