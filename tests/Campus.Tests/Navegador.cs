@@ -18,17 +18,36 @@ namespace Campus.Tests
 
         public string Get(string pagina)
         {
-            return Enviar(new Uri(new Uri(ConfigurationManager.AppSettings["Lloc"]), pagina), null);
+            return Enviar(new Uri(new Uri(ConfigurationManager.AppSettings["Lloc"]), pagina), null, null);
         }
 
         // Posts the current page back: its hidden fields, then the given ones. A name with no '$' is a control of MainContent, but for the page's own __ fields.
         public string Post(params string[] camps)
         {
+            var valors = Camps(camps);
+            return Enviar(Url, "application/x-www-form-urlencoded",
+                Encoding.UTF8.GetBytes(string.Join("&", valors.Select(v => WebUtility.UrlEncode(v.Key) + "=" + WebUtility.UrlEncode(v.Value)))));
+        }
+
+        // Posts the current page back as a form that uploads one file.
+        public string PostFitxer(string campFitxer, string nomFitxer, string contingut, params string[] camps)
+        {
+            const string limit = "----CampusTests";
+            var cos = new StringBuilder();
+            foreach (var v in Camps(camps))
+                cos.Append("--" + limit + "\r\nContent-Disposition: form-data; name=\"" + v.Key + "\"\r\n\r\n" + v.Value + "\r\n");
+            cos.Append("--" + limit + "\r\nContent-Disposition: form-data; name=\"ctl00$MainContent$" + campFitxer + "\"; filename=\"" + nomFitxer
+                + "\"\r\nContent-Type: text/plain\r\n\r\n" + contingut + "\r\n--" + limit + "--\r\n");
+            return Enviar(Url, "multipart/form-data; boundary=" + limit, Encoding.UTF8.GetBytes(cos.ToString()));
+        }
+
+        private Dictionary<string, string> Camps(string[] camps)
+        {
             var valors = Regex.Matches(Html, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\"")
                 .Cast<Match>().ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
             for (int i = 0; i < camps.Length; i += 2)
                 valors[camps[i].Contains("$") || camps[i].StartsWith("__") ? camps[i] : "ctl00$MainContent$" + camps[i]] = camps[i + 1];
-            return Enviar(Url, string.Join("&", valors.Select(v => WebUtility.UrlEncode(v.Key) + "=" + WebUtility.UrlEncode(v.Value))));
+            return valors;
         }
 
         // Raises a control's postback event, as its __doPostBack link does.
@@ -43,7 +62,7 @@ namespace Campus.Tests
             return Post("txtDNI", dni, "txtPwd", pwd, "cmdValidar", "Entrar");
         }
 
-        private string Enviar(Uri url, string dades)
+        private string Enviar(Uri url, string tipus, byte[] dades)
         {
             var peticio = (HttpWebRequest)WebRequest.Create(url);
             peticio.CookieContainer = galetes;
@@ -51,10 +70,9 @@ namespace Campus.Tests
             if (dades != null)
             {
                 peticio.Method = "POST";
-                peticio.ContentType = "application/x-www-form-urlencoded";
-                byte[] bytes = Encoding.UTF8.GetBytes(dades);
+                peticio.ContentType = tipus;
                 using (Stream s = peticio.GetRequestStream())
-                    s.Write(bytes, 0, bytes.Length);
+                    s.Write(dades, 0, dades.Length);
             }
             HttpWebResponse resposta;
             try
