@@ -50,7 +50,9 @@ start() {
     start_db
     mkdir -p "$RUN/tmp"
     start_app "$ROOT/003_NegociWS/src" 9081
-    start_app "$ROOT/005_teltenof9c15d540d7c/src/WebCampus" 9080
+    WEB=$ROOT/005_teltenof9c15d540d7c/src/WebCampus
+    [ -f "$WEB/App_Data/Membership.sqlite" ] || sqlite3 "$WEB/App_Data/Membership.sqlite" <"$WEB/App_Data/Membership.sql" || exit 1
+    start_app "$WEB" 9080
     nginx -p "$RUN/" -c "$ROOT/nginx.conf" >"$RUN/nginx.log" 2>&1 &
     echo $! >"$RUN/nginx.pid.run"
     wait_url http://127.0.0.1:8081/Service1.svc?wsdl && wait_url http://127.0.0.1:8080/Default.aspx || { stop; exit 1; }

@@ -168,7 +168,7 @@ namespace Campus.Tests
             nav.Get("Test/RealitzarTest.aspx?Id=" + test);
             Assert.Contains("1.- P", nav.Html);
             Assert.Contains("P2 dolenta", nav.Html);
-            nav.Post("ctl00$MainContent$" + respostes["P1 bona"], "on", "ctl00$MainContent$" + respostes["P2 dolenta"], "on", "cmdOK", "Enviar les respostes");
+            nav.Post(respostes["P1 bona"].ToString(), "on", respostes["P2 dolenta"].ToString(), "on", "cmdOK", "Enviar les respostes");
             Assert.Contains("La teva nota ha estat: 5", nav.Html);
 
             ExpedientAlumne nota = ws.GetExpedient(alumne).Single();

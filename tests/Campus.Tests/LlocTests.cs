@@ -116,7 +116,7 @@ namespace Campus.Tests
         {
             nav.Entrar(Servei.NouUsuari(ws, 1), "secret");
             string dni = Servei.NouDni();
-            nav.Post("txtDNI", dni, "txtNom", "Marta", "txtPrimerCognom", "Vila", "txteMail", "m@v.cat", "ctl00$MainContent$Perfil", "rdProfessor", "cmdDesar", "Desar");
+            nav.Post("txtDNI", dni, "txtNom", "Marta", "txtPrimerCognom", "Vila", "txteMail", "m@v.cat", "Perfil", "rdProfessor", "cmdDesar", "Desar");
             Assert.Contains("S'ha donat d'alta correctament", nav.Html);
             Assert.Equal("Professor", ws.GetInfoUsuari(dni).Perfil);
 

@@ -21,7 +21,7 @@ namespace Campus.Tests
             return Enviar(new Uri(new Uri(ConfigurationManager.AppSettings["Lloc"]), pagina), null, null);
         }
 
-        // Posts the current page back: its hidden fields, then the given ones. A name with no '$' is a control of MainContent, but for the page's own __ fields.
+        // Posts the current page back: its hidden fields, then the given ones. Names are as Nom takes them.
         public string Post(params string[] camps)
         {
             var valors = Camps(camps);
@@ -36,9 +36,15 @@ namespace Campus.Tests
             var cos = new StringBuilder();
             foreach (var v in Camps(camps))
                 cos.Append("--" + limit + "\r\nContent-Disposition: form-data; name=\"" + v.Key + "\"\r\n\r\n" + v.Value + "\r\n");
-            cos.Append("--" + limit + "\r\nContent-Disposition: form-data; name=\"ctl00$MainContent$" + campFitxer + "\"; filename=\"" + nomFitxer
+            cos.Append("--" + limit + "\r\nContent-Disposition: form-data; name=\"" + Nom(campFitxer) + "\"; filename=\"" + nomFitxer
                 + "\"\r\nContent-Type: text/plain\r\n\r\n" + contingut + "\r\n--" + limit + "--\r\n");
             return Enviar(Url, "multipart/form-data; boundary=" + limit, Encoding.UTF8.GetBytes(cos.ToString()));
+        }
+
+        // A control's name as posted: one of MainContent unless it names its container or is a page field.
+        private static string Nom(string control)
+        {
+            return control.StartsWith("ctl00$") || control.StartsWith("__") ? control : "ctl00$MainContent$" + control;
         }
 
         private Dictionary<string, string> Camps(string[] camps)
@@ -46,14 +52,14 @@ namespace Campus.Tests
             var valors = Regex.Matches(Html, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\"")
                 .Cast<Match>().ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
             for (int i = 0; i < camps.Length; i += 2)
-                valors[camps[i].Contains("$") || camps[i].StartsWith("__") ? camps[i] : "ctl00$MainContent$" + camps[i]] = camps[i + 1];
+                valors[Nom(camps[i])] = camps[i + 1];
             return valors;
         }
 
         // Raises a control's postback event, as its __doPostBack link does.
         public string PostBack(string control, string argument = "")
         {
-            return Post("__EVENTTARGET", control.Contains("$") ? control : "ctl00$MainContent$" + control, "__EVENTARGUMENT", argument);
+            return Post("__EVENTTARGET", Nom(control), "__EVENTARGUMENT", argument);
         }
 
         public string Entrar(string dni, string pwd)
