@@ -7,6 +7,8 @@ cd "$(dirname "$0")"
 ROOT=$PWD
 RUN=$ROOT/.run
 PGPORT=5433
+# PostgreSQL's files live where its own user can reach them, one cluster per checkout.
+PGDATA=/var/lib/postgresql/campus-$(printf %s "$ROOT" | md5sum | cut -c1-8)
 PGBIN=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)
 
 build() {
@@ -19,12 +21,12 @@ as_postgres() {
 
 start_db() {
     mkdir -p "$RUN"
-    if [ ! -f "$RUN/pgdata/PG_VERSION" ]; then
-        install -d -o postgres "$RUN/pgdata"
-        as_postgres "$PGBIN/initdb -D '$RUN/pgdata' -U postgres -A trust -E UTF8 >/dev/null" || exit 1
+    if [ ! -f "$PGDATA/PG_VERSION" ]; then
+        install -d -o postgres -m 700 "$PGDATA"
+        as_postgres "$PGBIN/initdb -D '$PGDATA' -U postgres -A trust -E UTF8 >/dev/null" || exit 1
         NOU=1
     fi
-    as_postgres "$PGBIN/pg_ctl -D '$RUN/pgdata' -l '$RUN/pgdata/postgres.log' -o '-p $PGPORT -k /tmp -c listen_addresses=127.0.0.1' -w start >/dev/null" || exit 1
+    as_postgres "$PGBIN/pg_ctl -D '$PGDATA' -l '$PGDATA/postgres.log' -o '-p $PGPORT -k /tmp -c listen_addresses=127.0.0.1' -w start >/dev/null" || exit 1
     if [ -n "${NOU:-}" ]; then
         createdb -h 127.0.0.1 -p $PGPORT -U postgres campus &&
         psql -q -h 127.0.0.1 -p $PGPORT -U postgres -d campus -v ON_ERROR_STOP=1 -f 001_RalleRio/src/RalleRio/Campus.sql >/dev/null || exit 1
@@ -62,7 +64,7 @@ stop() {
     for f in "$RUN"/*.pid.run "$RUN"/fastcgi-*.pid; do
         [ -f "$f" ] && kill "$(cat "$f")" 2>/dev/null; rm -f "$f"
     done
-    [ -f "$RUN/pgdata/postmaster.pid" ] && as_postgres "$PGBIN/pg_ctl -D '$RUN/pgdata' -m fast -w stop >/dev/null"
+    [ -f "$PGDATA/postmaster.pid" ] && as_postgres "$PGBIN/pg_ctl -D '$PGDATA' -m fast -w stop >/dev/null"
     true
 }
 
