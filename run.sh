@@ -16,7 +16,7 @@ build() {
 }
 
 as_postgres() {
-    su postgres -s /bin/bash -c "$*"
+    su postgres -s /bin/bash -c "cd / && $*"
 }
 
 start_db() {

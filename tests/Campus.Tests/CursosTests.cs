@@ -39,12 +39,12 @@ namespace Campus.Tests
             Assert.Equal("Ceràmica", ws.GetForum(curs.Id_Curs).Single().Titol);
 
             ws.AddTest(new Test { Titol = "Detall", Curs = curs.Id_Curs, Estat = "Habilitat" });
-            nav.PostBack("gdCursos", "Delete$0");
+            nav.Confirmar("Ceràmica");
             Assert.Contains("No s'ha pogut eliminar el Curs, elimina primer els detalls del curs", nav.Html);
 
             Curs buit = Servei.NouCurs(ws, DateTime.Today.AddDays(5), profe);
             nav.Get("GestioCursos.aspx");
-            nav.PostBack("gdCursos", "Delete$" + Fila(nav.Html, buit.Descripcio, "Delete"));
+            nav.Confirmar(buit.Descripcio);
             Assert.Contains("El curs s'ha eliminat correctament", nav.Html);
             Assert.Equal(new[] { curs.Id_Curs }, ws.GetCursosProfe(profe).Select(c => c.Id_Curs));
         }

@@ -13,8 +13,8 @@ namespace Campus.Tests
         private readonly IService1 ws = Servei.Client();
         private readonly Navegador nav = new Navegador();
 
-        // Pages the catalogue until it shows the description; returns the row's index in that page.
-        private int FilaDelCataleg(string descripcio)
+        // Pages the catalogue until it shows the description.
+        private void PaginaDelCataleg(string descripcio)
         {
             nav.Get("Default.aspx");
             for (int pagina = 2; !nav.Html.Contains(descripcio); pagina++)
@@ -22,7 +22,6 @@ namespace Campus.Tests
                 Assert.Contains("Page$" + pagina, nav.Html);
                 nav.PostBack("gdCursos", "Page$" + pagina);
             }
-            return int.Parse(Regex.Match(nav.Html.Substring(nav.Html.IndexOf(descripcio)), @"Delete\$(\d+)").Groups[1].Value);
         }
 
         [Fact]
@@ -31,15 +30,17 @@ namespace Campus.Tests
             Curs curs = Servei.NouCurs(ws, DateTime.Today.AddDays(30));
             string alumne = Servei.NouUsuari(ws, 3);
 
-            int fila = FilaDelCataleg(curs.Descripcio);
+            PaginaDelCataleg(curs.Descripcio);
             Assert.Contains("if(confirm('Pots confirmar la inscripció al curs?')) __doPostBack(", System.Net.WebUtility.HtmlDecode(nav.Html));
-            nav.PostBack("gdCursos", "Delete$" + fila);
+            nav.Confirmar(curs.Descripcio);
             Assert.Contains("Per inscriure't al Curs has d'estar validat com Alumne al Campus.", nav.Html);
 
             nav.Entrar(alumne, "secret");
-            nav.PostBack("gdCursos", "Delete$" + FilaDelCataleg(curs.Descripcio));
+            PaginaDelCataleg(curs.Descripcio);
+            nav.Confirmar(curs.Descripcio);
             Assert.Contains("T'has inscrit correctament al curs.", nav.Html);
-            nav.PostBack("gdCursos", "Delete$" + FilaDelCataleg(curs.Descripcio));
+            PaginaDelCataleg(curs.Descripcio);
+            nav.Confirmar(curs.Descripcio);
             Assert.Contains("Ja estàs inscrit a aquest curs, o s'ha produït un error", nav.Html);
             Assert.Equal(curs.Id_Curs, ws.GetCursosAlumne(alumne).Single().Id_Curs);
         }
@@ -49,10 +50,10 @@ namespace Campus.Tests
         {
             for (int i = ws.GetCatalegCursos().Count; i <= 10; i++)
                 Servei.NouCurs(ws, DateTime.Today.AddDays(30));
-            var primera = Regex.Matches(nav.Get("Default.aspx"), @"<td>(Curs [0-9a-f]{8})</td>").Cast<Match>().Select(m => m.Value).ToList();
+            var primera = Regex.Matches(nav.Get("Default.aspx"), @"<tr[^>]*>\s*<td>([^<]*)</td>").Cast<Match>().Select(m => m.Value).ToList();
             Assert.Equal(10, primera.Count);
             nav.PostBack("gdCursos", "Page$2");
-            var segona = Regex.Matches(nav.Html, @"<td>(Curs [0-9a-f]{8})</td>").Cast<Match>().Select(m => m.Value).ToList();
+            var segona = Regex.Matches(nav.Html, @"<tr[^>]*>\s*<td>([^<]*)</td>").Cast<Match>().Select(m => m.Value).ToList();
             Assert.NotEmpty(segona);
             Assert.Empty(primera.Intersect(segona));
         }

@@ -62,6 +62,14 @@ namespace Campus.Tests
             return Post("__EVENTTARGET", Nom(control), "__EVENTARGUMENT", argument);
         }
 
+        // Accepts the confirm() of the first link after the text, and posts back as that link's script does.
+        public string Confirmar(string text)
+        {
+            string html = WebUtility.HtmlDecode(Html);
+            Match script = Regex.Match(html.Substring(html.IndexOf(text)), @"if\(confirm\('[^']*'\)\) __doPostBack\('([^']*)','([^']*)'\)");
+            return Post("__EVENTTARGET", script.Groups[1].Value, "__EVENTARGUMENT", script.Groups[2].Value);
+        }
+
         public string Entrar(string dni, string pwd)
         {
             Get("Usuaris/Validar.aspx");

@@ -62,7 +62,7 @@ namespace WebCampus
                         if (button != null && button.CommandName == "Delete")
                         {
                             const string validarInscripcio = "if(confirm('Pots confirmar la inscripció al curs?')) __doPostBack('{0}','{1}${2}'); else return false;";
-                            string script = string.Format(validarInscripcio, gdCursos.ClientID, button.CommandName, button.CommandArgument);
+                            string script = string.Format(validarInscripcio, gdCursos.UniqueID, button.CommandName, button.CommandArgument);
                             button.Attributes.Add("onclick", script);
                             break;
                         }

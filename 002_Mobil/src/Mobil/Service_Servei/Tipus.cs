@@ -101,8 +101,6 @@ namespace Mobil.ClientServei {
         
         private string DNIField;
         
-        private string eMailField;
-        
         private string NomField;
         
         private string PrimerCognomField;
@@ -110,6 +108,8 @@ namespace Mobil.ClientServei {
         private string SegonCognomField;
         
         private string TelefonField;
+        
+        private string eMailField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Mobil.ClientServei.ObjectChangeTracker ChangeTracker {
@@ -133,19 +133,6 @@ namespace Mobil.ClientServei {
                 if ((object.ReferenceEquals(this.DNIField, value) != true)) {
                     this.DNIField = value;
                     this.RaisePropertyChanged("DNI");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string eMail {
-            get {
-                return this.eMailField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.eMailField, value) != true)) {
-                    this.eMailField = value;
-                    this.RaisePropertyChanged("eMail");
                 }
             }
         }
@@ -198,6 +185,19 @@ namespace Mobil.ClientServei {
                 if ((object.ReferenceEquals(this.TelefonField, value) != true)) {
                     this.TelefonField = value;
                     this.RaisePropertyChanged("Telefon");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string eMail {
+            get {
+                return this.eMailField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.eMailField, value) != true)) {
+                    this.eMailField = value;
+                    this.RaisePropertyChanged("eMail");
                 }
             }
         }
@@ -1481,8 +1481,6 @@ namespace Mobil.ClientServei {
         
         private string DNIField;
         
-        private string eMailField;
-        
         private int Id_PerfilField;
         
         private string NomField;
@@ -1494,6 +1492,8 @@ namespace Mobil.ClientServei {
         private string SegonCognomField;
         
         private string TelefonField;
+        
+        private string eMailField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Mobil.ClientServei.ObjectChangeTracker ChangeTracker {
@@ -1517,19 +1517,6 @@ namespace Mobil.ClientServei {
                 if ((object.ReferenceEquals(this.DNIField, value) != true)) {
                     this.DNIField = value;
                     this.RaisePropertyChanged("DNI");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string eMail {
-            get {
-                return this.eMailField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.eMailField, value) != true)) {
-                    this.eMailField = value;
-                    this.RaisePropertyChanged("eMail");
                 }
             }
         }
@@ -1608,6 +1595,19 @@ namespace Mobil.ClientServei {
                 if ((object.ReferenceEquals(this.TelefonField, value) != true)) {
                     this.TelefonField = value;
                     this.RaisePropertyChanged("Telefon");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string eMail {
+            get {
+                return this.eMailField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.eMailField, value) != true)) {
+                    this.eMailField = value;
+                    this.RaisePropertyChanged("eMail");
                 }
             }
         }

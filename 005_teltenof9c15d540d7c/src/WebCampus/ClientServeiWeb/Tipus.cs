@@ -941,9 +941,6 @@ namespace WebCampus.ClientServeiWeb {
         private string DNIField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string eMailField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int Id_PerfilField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -960,6 +957,9 @@ namespace WebCampus.ClientServeiWeb {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string TelefonField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string eMailField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -993,19 +993,6 @@ namespace WebCampus.ClientServeiWeb {
                 if ((object.ReferenceEquals(this.DNIField, value) != true)) {
                     this.DNIField = value;
                     this.RaisePropertyChanged("DNI");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string eMail {
-            get {
-                return this.eMailField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.eMailField, value) != true)) {
-                    this.eMailField = value;
-                    this.RaisePropertyChanged("eMail");
                 }
             }
         }
@@ -1088,6 +1075,19 @@ namespace WebCampus.ClientServeiWeb {
             }
         }
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string eMail {
+            get {
+                return this.eMailField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.eMailField, value) != true)) {
+                    this.eMailField = value;
+                    this.RaisePropertyChanged("eMail");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1114,9 +1114,6 @@ namespace WebCampus.ClientServeiWeb {
         private string DNIField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string eMailField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NomField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -1127,6 +1124,9 @@ namespace WebCampus.ClientServeiWeb {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string TelefonField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string eMailField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1160,19 +1160,6 @@ namespace WebCampus.ClientServeiWeb {
                 if ((object.ReferenceEquals(this.DNIField, value) != true)) {
                     this.DNIField = value;
                     this.RaisePropertyChanged("DNI");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string eMail {
-            get {
-                return this.eMailField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.eMailField, value) != true)) {
-                    this.eMailField = value;
-                    this.RaisePropertyChanged("eMail");
                 }
             }
         }
@@ -1225,6 +1212,19 @@ namespace WebCampus.ClientServeiWeb {
                 if ((object.ReferenceEquals(this.TelefonField, value) != true)) {
                     this.TelefonField = value;
                     this.RaisePropertyChanged("Telefon");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string eMail {
+            get {
+                return this.eMailField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.eMailField, value) != true)) {
+                    this.eMailField = value;
+                    this.RaisePropertyChanged("eMail");
                 }
             }
         }
