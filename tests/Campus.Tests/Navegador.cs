@@ -80,7 +80,6 @@ namespace Campus.Tests
         {
             var peticio = (HttpWebRequest)WebRequest.Create(url);
             peticio.CookieContainer = galetes;
-            peticio.UserAgent = "Campus.Tests";
             if (dades != null)
             {
                 peticio.Method = "POST";
