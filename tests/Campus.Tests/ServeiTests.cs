@@ -75,7 +75,7 @@ namespace Campus.Tests
         {
             string dni = Servei.NouDni();
             Assert.Equal(1, ws.AddPersona(new Persona { DNI = dni, Nom = "Anna" }, 2));
-            Assert.True(ws.ValidarUsuari(dni, "CONTRASENYA_INICIAL"));
+            Assert.False(ws.ValidarUsuari(dni, "CONTRASENYA_INICIAL"));
             Assert.Equal(0, ws.AddPersona(new Persona { DNI = dni, Nom = "Repetida" }, 2));
 
             Assert.Equal(1, ws.UpdatePersona(new Persona { DNI = dni, Nom = "Anna", PrimerCognom = "Puig", eMail = "a@b.c" }));
@@ -95,8 +95,14 @@ namespace Campus.Tests
             Assert.Equal(0, ws.UpdatePwdUsuari(new Usuari { Login = dni, Pwd = "segona" }, 1));
             Assert.True(ws.ValidarUsuari(dni, "primera"));
 
-            Assert.Equal(1, ws.UpdatePwdUsuari(new Usuari { Login = dni, Pwd = "perduda" }, 2));
-            Assert.True(ws.ValidarUsuari(dni, "perduda"));
+            Assert.Equal(0, ws.UpdatePwdUsuari(new Usuari { Login = dni, Pwd = "aliena" }, 2));
+            var canvi = new Usuari { Login = dni, Pwd = "aliena" };
+            canvi.ChangeTracker.OriginalValues["Pwd"] = "equivocada";
+            Assert.Equal(0, ws.UpdatePwdUsuari(canvi, 2));
+            Assert.True(ws.ValidarUsuari(dni, "primera"));
+            canvi.ChangeTracker.OriginalValues["Pwd"] = "primera";
+            Assert.Equal(1, ws.UpdatePwdUsuari(canvi, 2));
+            Assert.True(ws.ValidarUsuari(dni, "aliena"));
             Assert.Equal(0, ws.UpdatePwdUsuari(new Usuari { Login = "ningu", Pwd = "x" }, 2));
         }
 

@@ -89,7 +89,7 @@ namespace NegociWS
             try
             {
                 var queryForum = from p1 in context.Forum
-                                 where p1.Id_Forum == Id_Curs
+                                 where p1.Curs == Id_Curs
                                  select p1;
 
                 fo = queryForum.FirstOrDefault();

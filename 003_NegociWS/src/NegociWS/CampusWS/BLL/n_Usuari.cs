@@ -22,7 +22,8 @@ namespace NegociWS
             int rows;
             try
             {
-                rows = context.Usuari.Where(p => p.Login == DNI && p.Pwd == Pwd).Count();
+                //CONTRASENYA_INICIAL marca un usuari que encara no s'ha registrat: no és cap contrasenya
+                rows = context.Usuari.Where(p => p.Login == DNI && p.Pwd == Pwd && p.Pwd != "CONTRASENYA_INICIAL").Count();
                 if (rows == 0)
                 {
                     return false;
@@ -132,10 +133,14 @@ namespace NegociWS
                             {
                                 resul = 0;  //Codi per indicar que el login existeix, però la pwd no correspon
                             }
-                            else  //Accio = 2 --> Canviar Pwd perduda (ha d'entrar a un altre mètode)
+                            else  //Accio = 2 --> Canviar Pwd: la Pwd actual ve a u.ChangeTracker.OriginalValues["Pwd"]
                             {
-                                usuari.Pwd = u.Pwd;
-                                resul = context.SaveChanges();
+                                object pwdActual;
+                                if (u.ChangeTracker.OriginalValues.TryGetValue("Pwd", out pwdActual) && usuari.Pwd == pwdActual as string)
+                                {
+                                    usuari.Pwd = u.Pwd;
+                                    resul = context.SaveChanges();
+                                }
                             }
                             break;
                     }
