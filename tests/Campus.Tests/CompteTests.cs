@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using Xunit;
 
 namespace Campus.Tests
@@ -9,19 +10,22 @@ namespace Campus.Tests
         private const string Assistent = "RegisterUser$ctl02$";
         private const string Canvi = "ChangeUserPassword$ChangePasswordContainerID$";
 
-        private static Navegador Registrat(string usuari, string pwd)
+        // A return address on another site: the service's.
+        private static readonly string Fora = "?ReturnUrl=" + Uri.EscapeDataString(ConfigurationManager.AppSettings["Servei"]);
+
+        private static Navegador Registrat(string usuari, string pwd, string tornada = "")
         {
             var nav = new Navegador();
-            nav.Get("Account/Register.aspx");
+            nav.Get("Account/Register.aspx" + tornada);
             nav.Post(Assistent + "UserName", usuari, Assistent + "Password", pwd, Assistent + "ConfirmPassword", pwd, Assistent + "Email", usuari + "@campus.cat",
                 "RegisterUser$CustomNavigationTemplateContainerID0$StepNextButtonButton", "Create User");
             return nav;
         }
 
-        private static Navegador Identificat(string usuari, string pwd)
+        private static Navegador Identificat(string usuari, string pwd, string tornada = "")
         {
             var nav = new Navegador();
-            nav.Get("Account/Login.aspx");
+            nav.Get("Account/Login.aspx" + tornada);
             nav.Post("LoginUser$UserName", usuari, "LoginUser$Password", pwd, "LoginUser$LoginButton", "Log In");
             return nav;
         }
@@ -43,6 +47,8 @@ namespace Campus.Tests
 
             Registrat(usuari, "altra12");
             Assert.False(EsDinsLaSessio(Identificat(usuari, "altra12")));
+
+            Assert.Equal("/", Registrat("u" + Guid.NewGuid().ToString("N").Substring(0, 8), "primera1", Fora).Url.AbsolutePath);
         }
 
         [Fact]
@@ -55,6 +61,7 @@ namespace Campus.Tests
             Assert.False(EsDinsLaSessio(dolenta));
             Assert.Contains("Register.aspx?ReturnUrl=", dolenta.Get("Account/Login.aspx"));
             Assert.True(EsDinsLaSessio(Identificat(usuari, "primera1")));
+            Assert.Equal("/Default.aspx", Identificat(usuari, "primera1", Fora).Url.AbsolutePath);
         }
 
         [Fact]

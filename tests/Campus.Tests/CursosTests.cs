@@ -69,6 +69,8 @@ namespace Campus.Tests
             Assert.Equal("Deshabilitat", ws.GetContinguts(curs.Id_Curs, 0).Single().Estat);
             nav.PostBack("gdContinguts", "Edit$0");
             Assert.Equal("Habilitat", ws.GetContinguts(curs.Id_Curs, 0).Single().Estat);
+            nav.PostFitxer("fileContigut", "exemple.aspx", "<p><%= 1 + 1 %></p>", "txtDescripcioContingut", "Exemple", "cmdDesarContingut", "Afegir contingut");
+            Assert.Equal("<p><%= 1 + 1 %></p>", new Navegador().Get("Documents/Curs_" + curs.Id_Curs + "/exemple.aspx"));
             nav.PostBack("gdRecursos", "Delete$0");
             Assert.Empty(ws.GetRecursos(curs.Id_Curs, 1));
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -15,7 +16,15 @@ namespace WebCampus.Account
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            RegisterUser.ContinueDestinationPageUrl = Request.QueryString["ReturnUrl"];
+            string returnUrl = Request.QueryString["ReturnUrl"];
+            RegisterUser.ContinueDestinationPageUrl = returnUrl != null && EsLocal(returnUrl) ? returnUrl : null;
+        }
+
+        // Una adreça d'aquest lloc: "/..." o "~/...", però no "//..." ni "/\..." (d'un altre lloc) ni amb caràcters de control.
+        internal static bool EsLocal(string url)
+        {
+            string cami = url.StartsWith("~/") ? url.Substring(1) : url;
+            return cami.StartsWith("/") && !cami.StartsWith("//") && !cami.StartsWith("/\\") && !cami.Any(char.IsControl);
         }
 
         protected void RegisterUser_CreatedUser(object sender, EventArgs e)

@@ -58,6 +58,7 @@ namespace WebCampus
             WebCampus.ClientServeiWeb.Service1Client svc = new WebCampus.ClientServeiWeb.Service1Client();
             List<WebCampus.ClientServeiWeb.vContingut> Llista = new List<WebCampus.ClientServeiWeb.vContingut>();
             Llista = svc.GetContinguts(Id_Curs, 0);
+            svc.Close();
 
             gdContinguts.DataSource = Llista;
             gdContinguts.DataBind();            
@@ -69,6 +70,7 @@ namespace WebCampus
             List<WebCampus.ClientServeiWeb.vRecurs> Llista = new List<WebCampus.ClientServeiWeb.vRecurs>();
 
             Llista = svc.GetRecursos(Id_Curs, 0);
+            svc.Close();
 
             gdRecursos.DataSource = Llista;
             gdRecursos.DataBind();
@@ -80,6 +82,7 @@ namespace WebCampus
             List<WebCampus.ClientServeiWeb.Test> Llista = new List<WebCampus.ClientServeiWeb.Test>();
 
             Llista = svc.GetTests(Id_Curs,0);
+            svc.Close();
 
             gdTests.DataSource = Llista;
             gdTests.DataBind();
@@ -91,6 +94,7 @@ namespace WebCampus
             List<WebCampus.ClientServeiWeb.Forum> Llista = new List<WebCampus.ClientServeiWeb.Forum>();
 
             Llista = svc.GetForum(Id_Curs);
+            svc.Close();
 
             gdForum.DataSource = Llista;
             gdForum.DataBind();
@@ -127,6 +131,7 @@ namespace WebCampus
                     nouContingut.NomFitxer = fileContigut.FileName;
 
                     svc.AddContingut(nouContingut);
+                    svc.Close();
 
                     txtDescripcioContingut.Text = "";
 
@@ -173,6 +178,7 @@ namespace WebCampus
                     nouContingut.NomFitxer = fileRecurs.FileName;
 
                     svc.AddContingut(nouContingut);
+                    svc.Close();
 
                     txtDescripcioRecursos.Text = "";
 
@@ -222,6 +228,7 @@ namespace WebCampus
             nouContingut.Id_Contingut = Id_Contingut;
             nouContingut.Estat = Estat;
             svc.UpdateContingut(nouContingut);
+            svc.Close();
         }
 
         protected void gdContinguts_PageIndexChanging(object sender, GridViewPageEventArgs e)
@@ -312,6 +319,7 @@ namespace WebCampus
                     nouTest.Estat = "Habilitat";
 
                     svc.AddTest(nouTest);
+                    svc.Close();
 
                     txtTitol.Text = "";
 
@@ -335,6 +343,7 @@ namespace WebCampus
             nouTest.Id_Test = Id_Test;
             nouTest.Estat = Estat;
             svc.UpdateTest(nouTest);
+            svc.Close();
         }
 
         protected void gdForum_PageIndexChanging(object sender, GridViewPageEventArgs e)

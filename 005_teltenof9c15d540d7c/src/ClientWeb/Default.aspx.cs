@@ -39,6 +39,7 @@ namespace WebCampus
             List<WebCampus.ClientServeiWeb.Curs> Llista = new List<WebCampus.ClientServeiWeb.Curs>();
 
             Llista = svc.GetCatalegCursos();
+            svc.Close();
 
             lblInfo.Text = "";
 
@@ -91,6 +92,7 @@ namespace WebCampus
 
                 //ENVIO EL OBJECTE I NO LES DADES PER SEPARAT
                 resultat = svc.InscriuresCurs(nouAssisteix);
+                svc.Close();
                 if (resultat == 0)
                 {
                     lblInfo.Text = "Ja estàs inscrit a aquest curs, o s'ha produït un error";

@@ -48,6 +48,7 @@ namespace WebCampus
             WebCampus.ClientServeiWeb.Service1Client svc = new WebCampus.ClientServeiWeb.Service1Client();
             List<WebCampus.ClientServeiWeb.vContingut> Llista = new List<WebCampus.ClientServeiWeb.vContingut>();
             Llista = svc.GetContinguts(Id_Curs,1);
+            svc.Close();
 
             gdContinguts.DataSource = Llista;
             gdContinguts.DataBind();
@@ -59,6 +60,7 @@ namespace WebCampus
             List<WebCampus.ClientServeiWeb.vRecurs> Llista = new List<WebCampus.ClientServeiWeb.vRecurs>();
 
             Llista = svc.GetRecursos(Id_Curs, 1);
+            svc.Close();
 
 
             gdRecursos.DataSource = Llista;
@@ -71,6 +73,7 @@ namespace WebCampus
             List<WebCampus.ClientServeiWeb.Test> Llista = new List<WebCampus.ClientServeiWeb.Test>();
 
             Llista = svc.GetTests(Id_Curs, 1);
+            svc.Close();
 
             gdTests.DataSource = Llista;
             gdTests.DataBind();
@@ -82,6 +85,7 @@ namespace WebCampus
             List<WebCampus.ClientServeiWeb.Forum> Llista = new List<WebCampus.ClientServeiWeb.Forum>();
 
             Llista = svc.GetForum(Id_Curs);
+            svc.Close();
 
             gdForum.DataSource = Llista;
             gdForum.DataBind();

@@ -42,6 +42,7 @@ namespace WebCampus
             List<WebCampus.ClientServeiWeb.vResposta> Llista = new List<WebCampus.ClientServeiWeb.vResposta>();
 
             Llista = svc.GetRespostesPregunta(Id_Pregunta);
+            svc.Close();
 
             gdRespostes.DataSource = Llista;
             gdRespostes.DataBind();
@@ -55,6 +56,7 @@ namespace WebCampus
             Id_Resposta = int.Parse(gdRespostes.DataKeys[e.RowIndex].Value.ToString());
 
             int resultat = svc.DeleteResposta(Id_Resposta);
+            svc.Close();
             if (resultat == 0)
             {
                 missatges += " - No s'ha pogut eliminar la Resposta";
@@ -87,14 +89,21 @@ namespace WebCampus
                     novaResposta.Pregunta = Id_Pregunta;
 
                     WebCampus.ClientServeiWeb.Service1Client svc = new WebCampus.ClientServeiWeb.Service1Client();
-                   svc.AddResposta(novaResposta);
+                    int resultat = svc.AddResposta(novaResposta);
+                    svc.Close();
+                    if (resultat == 0)
+                    {
+                        missatges += " - No s'ha pogut donar d'alta la Resposta";
+                    }
+                    else
+                    {
+                        missatges += " - S'ha donat d'alta correctament la Resposta";
 
-                    missatges += " - S'ha donat d'alta correctament la Resposta";
-
-                    //Resetejar control de text.
-                    txtDescripció.Text = "";
-                    chkCorrecte.Checked = false;
-                    CarregarRespostes();
+                        //Resetejar control de text.
+                        txtDescripció.Text = "";
+                        chkCorrecte.Checked = false;
+                        CarregarRespostes();
+                    }
 
                 }
                 else

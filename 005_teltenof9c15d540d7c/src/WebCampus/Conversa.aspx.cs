@@ -37,6 +37,7 @@ namespace WebCampus
             List<WebCampus.ClientServeiWeb.vConverses> conversesForum =
                             new List<WebCampus.ClientServeiWeb.vConverses>();
             conversesForum = ws.GetConversesFil(Id_Fil);
+            ws.Close();
             gdForum.DataSource = conversesForum;
             gdForum.DataBind();
         }
@@ -62,10 +63,18 @@ namespace WebCampus
                     novaConversa.Fil = Id_Fil;
                     WebCampus.ClientServeiWeb.Service1Client ws =
                         new WebCampus.ClientServeiWeb.Service1Client();
-                    ws.AddConversaFil(novaConversa);
-                    lblMissatge.Text = " - S'ha donat d'alta correctament el Tema";
-                    txtTextConversa.Text = "";
-                    CarregarConverses();
+                    int retorn = ws.AddConversaFil(novaConversa);
+                    ws.Close();
+                    if (retorn == 0)
+                    {
+                        lblMissatge.Text = " - No s'ha pogut donar d'alta el Tema";
+                    }
+                    else
+                    {
+                        lblMissatge.Text = " - S'ha donat d'alta correctament el Tema";
+                        txtTextConversa.Text = "";
+                        CarregarConverses();
+                    }
                 }
                 else
                 {

@@ -31,6 +31,7 @@ namespace WebCampus
             System.Collections.Generic.List<WebCampus.ClientServeiWeb.Pregunta> preguntesTest =
                             new System.Collections.Generic.List<WebCampus.ClientServeiWeb.Pregunta>();
             preguntesTest = ws.GetPreguntesTest(Id_Test);
+            ws.Close();
             gdPreguntes.DataSource = preguntesTest;
             gdPreguntes.DataBind();
         }
@@ -42,6 +43,7 @@ namespace WebCampus
             Int32 id = new Int32();
             id = Int32.Parse(gdPreguntes.DataKeys[e.RowIndex].Value.ToString());
             int retorn = ws.DeletePregunta(id);
+            ws.Close();
             if (retorn == 0)
             {
                 missatges = missatges + " - No s'ha pogut eliminar la Pregunta atès que té respostes associades";
@@ -71,10 +73,18 @@ namespace WebCampus
                     novaPregunta.Test = Id_Test;
                     WebCampus.ClientServeiWeb.Service1Client ws =
                         new WebCampus.ClientServeiWeb.Service1Client();
-                    ws.AddPregunta(novaPregunta);
-                    missatges = missatges + " - S'ha donat d'alta correctament la Pregunta";
-                    txtDescripció.Text = "";
-                    CarregarPreguntes();
+                    int retorn = ws.AddPregunta(novaPregunta);
+                    ws.Close();
+                    if (retorn == 0)
+                    {
+                        missatges = missatges + " - No s'ha pogut donar d'alta la Pregunta";
+                    }
+                    else
+                    {
+                        missatges = missatges + " - S'ha donat d'alta correctament la Pregunta";
+                        txtDescripció.Text = "";
+                        CarregarPreguntes();
+                    }
                 }
                 else
                 {

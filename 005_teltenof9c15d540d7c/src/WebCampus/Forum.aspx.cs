@@ -38,6 +38,7 @@ namespace WebCampus
             List<WebCampus.ClientServeiWeb.vFils> fils =
                             new List<WebCampus.ClientServeiWeb.vFils>();
             fils = ws.GetFilsForum(Id_Forum);
+            ws.Close();
             gdForum.DataSource = fils;
             gdForum.DataBind();
         }
@@ -49,6 +50,7 @@ namespace WebCampus
             List<WebCampus.ClientServeiWeb.Forum> queryForum =
                             new List<WebCampus.ClientServeiWeb.Forum>();
             queryForum = ws.GetForum(Id_Forum);
+            ws.Close();
             missatgeForum = queryForum[0].Titol.ToString();
         }
 
@@ -73,10 +75,18 @@ namespace WebCampus
                     novaFil.Usuari2 = Session["usuari"].ToString();
                     WebCampus.ClientServeiWeb.Service1Client ws =
                         new WebCampus.ClientServeiWeb.Service1Client();
-                    ws.AddFilForum(novaFil);
-                    lblMissatge.Text = " - S'ha donat d'alta correctament el Tema";
-                    txtDescripció.Text = "";
-                    CarregarFils();
+                    int retorn = ws.AddFilForum(novaFil);
+                    ws.Close();
+                    if (retorn == 0)
+                    {
+                        lblMissatge.Text = " - No s'ha pogut donar d'alta el Tema";
+                    }
+                    else
+                    {
+                        lblMissatge.Text = " - S'ha donat d'alta correctament el Tema";
+                        txtDescripció.Text = "";
+                        CarregarFils();
+                    }
                 }
                 else
                 {

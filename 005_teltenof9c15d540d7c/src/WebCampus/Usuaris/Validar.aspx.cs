@@ -33,6 +33,7 @@ namespace WebCampus.Usuaris
                     Session["usuari"] = txtDNI.Text;
                     WebCampus.ClientServeiWeb.InfoUsuari info = new WebCampus.ClientServeiWeb.InfoUsuari();
                     info = ws.GetInfoUsuari(Session["usuari"].ToString());
+                    ws.Close();
                     Session["perfil"] = info.Perfil;
                     Session["dadespersonals"] = info.Nom + " " + info.PrimerCognom;
                     Session["pwd"] = txtPwd.Text;
@@ -53,6 +54,7 @@ namespace WebCampus.Usuaris
                 }
                 else
                 {
+                    ws.Close();
                     lblError.Text = "No has introduït correctament les dades, si us plau tornar a validar-te";
                 }
 
