@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using Dades;
 using NegociWS;
 using Xunit;
@@ -28,6 +30,27 @@ namespace Campus.Tests
             cursos = PhoneHost.Telefon.Entrar(alumne, "dolenta", out usuari);
             Assert.Equal("Usuari incorrecte", usuari);
             Assert.Equal(new[] { "No hi ha cursos" }, cursos);
+        }
+
+        [Fact]
+        public void SenseServei_LaPaginaDiuLErrorINoEsTanca()
+        {
+            // The phone example in a folder of its own, whose config points where no service answers.
+            string carpeta = Path.Combine(Path.GetTempPath(), "telefon-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(carpeta);
+            foreach (string fitxer in new[] { "PhoneHost.exe", "Mobil.dll" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fitxer), Path.Combine(carpeta, fitxer));
+            File.WriteAllText(Path.Combine(carpeta, "PhoneHost.exe.config"),
+                File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PhoneHost.exe.config")).Replace("/Service1.svc", "/NoHiEs.svc"));
+
+            var telefon = Process.Start(new ProcessStartInfo("mono", "PhoneHost.exe alumne secret")
+                { WorkingDirectory = carpeta, UseShellExecute = false, RedirectStandardOutput = true });
+            string[] linies = telefon.StandardOutput.ReadToEnd().Trim().Split('\n');
+            telefon.WaitForExit();
+            Directory.Delete(carpeta, true);
+            Assert.Equal(0, telefon.ExitCode);
+            Assert.Equal("Usuari: alumne", linies[0]);
+            Assert.Equal(2, linies.Length);
         }
     }
 }

@@ -29,9 +29,15 @@ namespace Mobil
 
         void ws_ValidarUsuariCompleted(object sender, ValidarUsuariCompletedEventArgs e)
         {
-            Service1Client ws = new Service1Client();
-            if (e.Result.ToString() == "True")
+            ((Service1Client)sender).CloseAsync();
+            if (e.Error != null)
             {
+                lst.Items.Clear();
+                lst.Items.Add(e.Error.Message);
+            }
+            else if (e.Result.ToString() == "True")
+            {
+                Service1Client ws = new Service1Client();
                 Id_Alumne = textBox1.Text;
                 ws.GetCursosAlumneCompleted += new EventHandler<GetCursosAlumneCompletedEventArgs>(ws_GetCursosAlumneCompleted);
                 ws.GetCursosAlumneAsync(Id_Alumne);
@@ -57,7 +63,13 @@ namespace Mobil
 
         void ws_GetCursosAlumneCompleted(object sender, GetCursosAlumneCompletedEventArgs e)
         {
+            ((Service1Client)sender).CloseAsync();
             lst.Items.Clear();
+            if (e.Error != null)
+            {
+                lst.Items.Add(e.Error.Message);
+                return;
+            }
             List<CursosAlumnes> cursos = e.Result;
             foreach (CursosAlumnes curs in cursos)
                 lst.Items.Add(curs.Descripcio.ToString());     
