@@ -29,7 +29,7 @@ start_db() {
     as_postgres "$PGBIN/pg_ctl -D '$PGDATA' -l '$PGDATA/postgres.log' -o '-p $PGPORT -k /tmp -c listen_addresses=127.0.0.1' -w start >/dev/null" || exit 1
     if [ -n "${NOU:-}" ]; then
         createdb -h 127.0.0.1 -p $PGPORT -U postgres campus &&
-        psql -q -h 127.0.0.1 -p $PGPORT -U postgres -d campus -v ON_ERROR_STOP=1 -f 001_RalleRio/src/RalleRio/Campus.sql >/dev/null || exit 1
+        psql -q -h 127.0.0.1 -p $PGPORT -U postgres -d campus -v ON_ERROR_STOP=1 -f Dades/Campus.sql >/dev/null || exit 1
     fi
 }
 
@@ -51,7 +51,7 @@ start() {
     build
     start_db
     mkdir -p "$RUN/tmp"
-    start_app "$ROOT/003_NegociWS/src" 9081
+    start_app "$ROOT/NegociWS" 9081
     WEB=$ROOT/005_teltenof9c15d540d7c/src/WebCampus
     [ -f "$WEB/App_Data/Membership.sqlite" ] || sqlite3 "$WEB/App_Data/Membership.sqlite" <"$WEB/App_Data/Membership.sql" || exit 1
     start_app "$WEB" 9080
