@@ -1,274 +1,115 @@
 namespace WebCampus.ClientServeiWeb {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="CursosAlumnes", Namespace="http://schemas.datacontract.org/2004/07/Dades", IsReference=true)]
-    [System.SerializableAttribute()]
-    public class CursosAlumnes : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private WebCampus.ClientServeiWeb.ObjectChangeTracker ChangeTrackerField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<System.DateTime> DataFiField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<System.DateTime> DataIniciField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string DescripcioField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string DescripcioLlargaField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string Id_AlumneField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int Id_CursField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string NomProfessorField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string ProfessorField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public WebCampus.ClientServeiWeb.ObjectChangeTracker ChangeTracker {
-            get {
-                return this.ChangeTrackerField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.ChangeTrackerField, value) != true)) {
-                    this.ChangeTrackerField = value;
-                    this.RaisePropertyChanged("ChangeTracker");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> DataFi {
-            get {
-                return this.DataFiField;
-            }
-            set {
-                if ((this.DataFiField.Equals(value) != true)) {
-                    this.DataFiField = value;
-                    this.RaisePropertyChanged("DataFi");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> DataInici {
-            get {
-                return this.DataIniciField;
-            }
-            set {
-                if ((this.DataIniciField.Equals(value) != true)) {
-                    this.DataIniciField = value;
-                    this.RaisePropertyChanged("DataInici");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Descripcio {
-            get {
-                return this.DescripcioField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.DescripcioField, value) != true)) {
-                    this.DescripcioField = value;
-                    this.RaisePropertyChanged("Descripcio");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string DescripcioLlarga {
-            get {
-                return this.DescripcioLlargaField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.DescripcioLlargaField, value) != true)) {
-                    this.DescripcioLlargaField = value;
-                    this.RaisePropertyChanged("DescripcioLlarga");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Id_Alumne {
-            get {
-                return this.Id_AlumneField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.Id_AlumneField, value) != true)) {
-                    this.Id_AlumneField = value;
-                    this.RaisePropertyChanged("Id_Alumne");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Id_Curs {
-            get {
-                return this.Id_CursField;
-            }
-            set {
-                if ((this.Id_CursField.Equals(value) != true)) {
-                    this.Id_CursField = value;
-                    this.RaisePropertyChanged("Id_Curs");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string NomProfessor {
-            get {
-                return this.NomProfessorField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.NomProfessorField, value) != true)) {
-                    this.NomProfessorField = value;
-                    this.RaisePropertyChanged("NomProfessor");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Professor {
-            get {
-                return this.ProfessorField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.ProfessorField, value) != true)) {
-                    this.ProfessorField = value;
-                    this.RaisePropertyChanged("Professor");
-                }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
     
-    [System.Runtime.Serialization.DataContractAttribute(Name="vRespostesCorrectesTest", Namespace="http://schemas.datacontract.org/2004/07/Dades", IsReference=true)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.SerializableAttribute()]
-    public class vRespostesCorrectesTest : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ClientServeiWeb.IService1")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface IService1 {
         
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/HaFetTest", ReplyAction="http://tempuri.org/IService1/HaFetTestResponse")]
+        bool HaFetTest(string usuari, int test);
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private WebCampus.ClientServeiWeb.ObjectChangeTracker ChangeTrackerField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetForum", ReplyAction="http://tempuri.org/IService1/GetForumResponse")]
+        System.Collections.Generic.List<WebCampus.ClientServeiWeb.Forum> GetForum(int Id_Curs);
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<bool> CorrecteField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetFilsForum", ReplyAction="http://tempuri.org/IService1/GetFilsForumResponse")]
+        System.Collections.Generic.List<WebCampus.ClientServeiWeb.vFils> GetFilsForum(int Id_Forum);
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int Id_RespostaField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AddFilForum", ReplyAction="http://tempuri.org/IService1/AddFilForumResponse")]
+        int AddFilForum(WebCampus.ClientServeiWeb.Fil f);
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<int> Id_TestField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetConversesFil", ReplyAction="http://tempuri.org/IService1/GetConversesFilResponse")]
+        System.Collections.Generic.List<WebCampus.ClientServeiWeb.vConverses> GetConversesFil(int Id_Fil);
         
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AddConversaFil", ReplyAction="http://tempuri.org/IService1/AddConversaFilResponse")]
+        int AddConversaFil(WebCampus.ClientServeiWeb.Conversa c);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public WebCampus.ClientServeiWeb.ObjectChangeTracker ChangeTracker {
-            get {
-                return this.ChangeTrackerField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.ChangeTrackerField, value) != true)) {
-                    this.ChangeTrackerField = value;
-                    this.RaisePropertyChanged("ChangeTracker");
-                }
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetExpedient", ReplyAction="http://tempuri.org/IService1/GetExpedientResponse")]
+        System.Collections.Generic.List<WebCampus.ClientServeiWeb.ExpedientAlumne> GetExpedient(string Id_Alumne);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<bool> Correcte {
-            get {
-                return this.CorrecteField;
-            }
-            set {
-                if ((this.CorrecteField.Equals(value) != true)) {
-                    this.CorrecteField = value;
-                    this.RaisePropertyChanged("Correcte");
-                }
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetData", ReplyAction="http://tempuri.org/IService1/GetDataResponse")]
+        string GetData(int value);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Id_Resposta {
-            get {
-                return this.Id_RespostaField;
-            }
-            set {
-                if ((this.Id_RespostaField.Equals(value) != true)) {
-                    this.Id_RespostaField = value;
-                    this.RaisePropertyChanged("Id_Resposta");
-                }
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetDataUsingDataContract", ReplyAction="http://tempuri.org/IService1/GetDataUsingDataContractResponse")]
+        WebCampus.ClientServeiWeb.CompositeType GetDataUsingDataContract(WebCampus.ClientServeiWeb.CompositeType composite);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Id_Test {
-            get {
-                return this.Id_TestField;
-            }
-            set {
-                if ((this.Id_TestField.Equals(value) != true)) {
-                    this.Id_TestField = value;
-                    this.RaisePropertyChanged("Id_Test");
-                }
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetCatalegCursos", ReplyAction="http://tempuri.org/IService1/GetCatalegCursosResponse")]
+        System.Collections.Generic.List<WebCampus.ClientServeiWeb.Curs> GetCatalegCursos();
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetCursosProfe", ReplyAction="http://tempuri.org/IService1/GetCursosProfeResponse")]
+        System.Collections.Generic.List<WebCampus.ClientServeiWeb.Curs> GetCursosProfe(string Profe);
         
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AddCurs", ReplyAction="http://tempuri.org/IService1/AddCursResponse")]
+        int AddCurs(WebCampus.ClientServeiWeb.Curs nouCurs);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/DeleteCurs", ReplyAction="http://tempuri.org/IService1/DeleteCursResponse")]
+        int DeleteCurs(int Id_Curs);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ValidarUsuari", ReplyAction="http://tempuri.org/IService1/ValidarUsuariResponse")]
+        bool ValidarUsuari(string DNI, string Pwd);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetInfoUsuari", ReplyAction="http://tempuri.org/IService1/GetInfoUsuariResponse")]
+        WebCampus.ClientServeiWeb.InfoUsuari GetInfoUsuari(string DNI);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AddPersona", ReplyAction="http://tempuri.org/IService1/AddPersonaResponse")]
+        int AddPersona(WebCampus.ClientServeiWeb.Persona p, int Perfil);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/UpdatePersona", ReplyAction="http://tempuri.org/IService1/UpdatePersonaResponse")]
+        int UpdatePersona(WebCampus.ClientServeiWeb.Persona p);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/UpdatePwdUsuari", ReplyAction="http://tempuri.org/IService1/UpdatePwdUsuariResponse")]
+        int UpdatePwdUsuari(WebCampus.ClientServeiWeb.Usuari u, int accio);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetContinguts", ReplyAction="http://tempuri.org/IService1/GetContingutsResponse")]
+        System.Collections.Generic.List<WebCampus.ClientServeiWeb.vContingut> GetContinguts(int Id_Curs, int h);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetRecursos", ReplyAction="http://tempuri.org/IService1/GetRecursosResponse")]
+        System.Collections.Generic.List<WebCampus.ClientServeiWeb.vRecurs> GetRecursos(int Id_Curs, int h);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/UpdateContingut", ReplyAction="http://tempuri.org/IService1/UpdateContingutResponse")]
+        int UpdateContingut(WebCampus.ClientServeiWeb.Contingut c);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AddContingut", ReplyAction="http://tempuri.org/IService1/AddContingutResponse")]
+        int AddContingut(WebCampus.ClientServeiWeb.Contingut c);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetTests", ReplyAction="http://tempuri.org/IService1/GetTestsResponse")]
+        System.Collections.Generic.List<WebCampus.ClientServeiWeb.Test> GetTests(int Id_Curs, int h);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AddTest", ReplyAction="http://tempuri.org/IService1/AddTestResponse")]
+        int AddTest(WebCampus.ClientServeiWeb.Test nouTest);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/UpdateTest", ReplyAction="http://tempuri.org/IService1/UpdateTestResponse")]
+        int UpdateTest(WebCampus.ClientServeiWeb.Test t);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetPreguntesTest", ReplyAction="http://tempuri.org/IService1/GetPreguntesTestResponse")]
+        System.Collections.Generic.List<WebCampus.ClientServeiWeb.Pregunta> GetPreguntesTest(int Id_Test);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/DeletePregunta", ReplyAction="http://tempuri.org/IService1/DeletePreguntaResponse")]
+        int DeletePregunta(int Id_Pregunta);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AddPregunta", ReplyAction="http://tempuri.org/IService1/AddPreguntaResponse")]
+        int AddPregunta(WebCampus.ClientServeiWeb.Pregunta novaP);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetRespostesPregunta", ReplyAction="http://tempuri.org/IService1/GetRespostesPreguntaResponse")]
+        System.Collections.Generic.List<WebCampus.ClientServeiWeb.vResposta> GetRespostesPregunta(int Id_Pregunta);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AddResposta", ReplyAction="http://tempuri.org/IService1/AddRespostaResponse")]
+        int AddResposta(WebCampus.ClientServeiWeb.Resposta novaR);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/DeleteResposta", ReplyAction="http://tempuri.org/IService1/DeleteRespostaResponse")]
+        int DeleteResposta(int Id_Resposta);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/InscriuresCurs", ReplyAction="http://tempuri.org/IService1/InscriuresCursResponse")]
+        int InscriuresCurs(WebCampus.ClientServeiWeb.AssistentCurs ac);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetCursosAlumne", ReplyAction="http://tempuri.org/IService1/GetCursosAlumneResponse")]
+        System.Collections.Generic.List<WebCampus.ClientServeiWeb.CursosAlumnes> GetCursosAlumne(string Id_Alumne);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GetRespostesCorrectes", ReplyAction="http://tempuri.org/IService1/GetRespostesCorrectesResponse")]
+        System.Collections.Generic.List<WebCampus.ClientServeiWeb.vRespostesCorrectesTest> GetRespostesCorrectes(int Id_Test);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AddTestUsuari", ReplyAction="http://tempuri.org/IService1/AddTestUsuariResponse")]
+        int AddTestUsuari(WebCampus.ClientServeiWeb.TestUsuari tU);
     }
-}
-
-namespace WebCampus.ClientServeiWeb {
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
