@@ -52,7 +52,7 @@ start() {
     start_db
     mkdir -p "$RUN/tmp"
     start_app "$ROOT/NegociWS" 9081
-    WEB=$ROOT/005_teltenof9c15d540d7c/src/WebCampus
+    WEB=$ROOT/WebCampus
     [ -f "$WEB/App_Data/Membership.sqlite" ] || sqlite3 "$WEB/App_Data/Membership.sqlite" <"$WEB/App_Data/Membership.sql" || exit 1
     start_app "$WEB" 9080
     nginx -p "$RUN/" -c "$ROOT/nginx.conf" >"$RUN/nginx.log" 2>&1 &
