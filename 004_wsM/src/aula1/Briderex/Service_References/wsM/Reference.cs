@@ -1,6 +1,715 @@
 #pragma warning disable 1591
 
 namespace Mobil.wsM {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="wsM.iServei")]
+    public interface iServei {
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/HaFetTest", ReplyAction="http://tempuri.org/iServei/HaFetTestResponse")]
+        System.IAsyncResult BeginHaFetTest(string usuari, int test, System.AsyncCallback callback, object asyncState);
+        
+        bool EndHaFetTest(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/GetForum", ReplyAction="http://tempuri.org/iServei/GetForumResponse")]
+        System.IAsyncResult BeginGetForum(int Id_Curs, System.AsyncCallback callback, object asyncState);
+
+        System.Collections.Generic.List<Forum> EndGetForum(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/GetFilsForum", ReplyAction="http://tempuri.org/iServei/GetFilsForumResponse")]
+        System.IAsyncResult BeginGetFilsForum(int Id_Forum, System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.Generic.List<vFils> EndGetFilsForum(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/AddFilForum", ReplyAction="http://tempuri.org/iServei/AddFilForumResponse")]
+        System.IAsyncResult BeginAddFilForum(Fil f, System.AsyncCallback callback, object asyncState);
+
+        int EndAddFilForum(System.IAsyncResult result);
+
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/GetData", ReplyAction="http://tempuri.org/iServei/GetDataResponse")]
+        System.IAsyncResult BeginGetData(int value, System.AsyncCallback callback, object asyncState);
+        
+        string EndGetData(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/GetDataUsingDataContract", ReplyAction="http://tempuri.org/iServei/GetDataUsingDataContractResponse")]
+        System.IAsyncResult BeginGetDataUsingDataContract(CompositeType composite, System.AsyncCallback callback, object asyncState);
+
+        CompositeType EndGetDataUsingDataContract(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/GetCatalegCursos", ReplyAction="http://tempuri.org/iServei/GetCatalegCursosResponse")]
+        System.IAsyncResult BeginGetCatalegCursos(System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.Generic.List<Curs> EndGetCatalegCursos(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/GetCursosProfe", ReplyAction="http://tempuri.org/iServei/GetCursosProfeResponse")]
+        System.IAsyncResult BeginGetCursosProfe(string Profe, System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.Generic.List<Curs> EndGetCursosProfe(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/AddCurs", ReplyAction="http://tempuri.org/iServei/AddCursResponse")]
+        System.IAsyncResult BeginAddCurs(Curs nouCurs, System.AsyncCallback callback, object asyncState);
+        
+        int EndAddCurs(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/DeleteCurs", ReplyAction="http://tempuri.org/iServei/DeleteCursResponse")]
+        System.IAsyncResult BeginDeleteCurs(int Id_Curs, System.AsyncCallback callback, object asyncState);
+        
+        int EndDeleteCurs(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/ValidarUsuari", ReplyAction="http://tempuri.org/iServei/ValidarUsuariResponse")]
+        System.IAsyncResult BeginValidarUsuari(string DNI, string Pwd, System.AsyncCallback callback, object asyncState);
+        
+        bool EndValidarUsuari(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/GetInfoUsuari", ReplyAction="http://tempuri.org/iServei/GetInfoUsuariResponse")]
+        System.IAsyncResult BeginGetInfoUsuari(string DNI, System.AsyncCallback callback, object asyncState);
+        
+        InfoUsuari EndGetInfoUsuari(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/AddPersona", ReplyAction="http://tempuri.org/iServei/AddPersonaResponse")]
+        System.IAsyncResult BeginAddPersona(Persona p, int Perfil, System.AsyncCallback callback, object asyncState);
+        
+        int EndAddPersona(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/UpdatePersona", ReplyAction="http://tempuri.org/iServei/UpdatePersonaResponse")]
+        System.IAsyncResult BeginUpdatePersona(Persona p, System.AsyncCallback callback, object asyncState);
+        
+        int EndUpdatePersona(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/UpdatePwdUsuari", ReplyAction="http://tempuri.org/iServei/UpdatePwdUsuariResponse")]
+        System.IAsyncResult BeginUpdatePwdUsuari(Usuari u, int accio, System.AsyncCallback callback, object asyncState);
+        
+        int EndUpdatePwdUsuari(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/GetContinguts", ReplyAction="http://tempuri.org/iServei/GetContingutsResponse")]
+        System.IAsyncResult BeginGetContinguts(int Id_Curs, int h, System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.Generic.List<vContingut> EndGetContinguts(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/GetRecursos", ReplyAction="http://tempuri.org/iServei/GetRecursosResponse")]
+        System.IAsyncResult BeginGetRecursos(int Id_Curs, int h, System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.Generic.List<vRecurs> EndGetRecursos(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/UpdateContingut", ReplyAction="http://tempuri.org/iServei/UpdateContingutResponse")]
+        System.IAsyncResult BeginUpdateContingut(Contingut c, System.AsyncCallback callback, object asyncState);
+        
+        int EndUpdateContingut(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/AddContingut", ReplyAction="http://tempuri.org/iServei/AddContingutResponse")]
+        System.IAsyncResult BeginAddContingut(Contingut c, System.AsyncCallback callback, object asyncState);
+        
+        int EndAddContingut(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/GetTests", ReplyAction="http://tempuri.org/iServei/GetTestsResponse")]
+        System.IAsyncResult BeginGetTests(int Id_Curs, int h, System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.Generic.List<Test> EndGetTests(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/AddTest", ReplyAction="http://tempuri.org/iServei/AddTestResponse")]
+        System.IAsyncResult BeginAddTest(Test nouTest, System.AsyncCallback callback, object asyncState);
+        
+        int EndAddTest(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/UpdateTest", ReplyAction="http://tempuri.org/iServei/UpdateTestResponse")]
+        System.IAsyncResult BeginUpdateTest(Test t, System.AsyncCallback callback, object asyncState);
+        
+        int EndUpdateTest(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/GetPreguntesTest", ReplyAction="http://tempuri.org/iServei/GetPreguntesTestResponse")]
+        System.IAsyncResult BeginGetPreguntesTest(int Id_Test, System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.Generic.List<Pregunta> EndGetPreguntesTest(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/DeletePregunta", ReplyAction="http://tempuri.org/iServei/DeletePreguntaResponse")]
+        System.IAsyncResult BeginDeletePregunta(int Id_Pregunta, System.AsyncCallback callback, object asyncState);
+
+        int EndDeletePregunta(System.IAsyncResult result);
+
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/AddPregunta", ReplyAction="http://tempuri.org/iServei/AddPreguntaResponse")]
+        System.IAsyncResult BeginAddPregunta(Pregunta novaP, System.AsyncCallback callback, object asyncState);
+
+        int EndAddPregunta(System.IAsyncResult result);
+
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/GetRespostesPregunta", ReplyAction="http://tempuri.org/iServei/GetRespostesPreguntaResponse")]
+        System.IAsyncResult BeginGetRespostesPregunta(int Id_Pregunta, System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.Generic.List<vResposta> EndGetRespostesPregunta(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/AddResposta", ReplyAction="http://tempuri.org/iServei/AddRespostaResponse")]
+        System.IAsyncResult BeginAddResposta(Resposta novaR, System.AsyncCallback callback, object asyncState);
+        
+        int EndAddResposta(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/DeleteResposta", ReplyAction="http://tempuri.org/iServei/DeleteRespostaResponse")]
+        System.IAsyncResult BeginDeleteResposta(int Id_Resposta, System.AsyncCallback callback, object asyncState);
+        
+        int EndDeleteResposta(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/InscriuresCurs", ReplyAction="http://tempuri.org/iServei/InscriuresCursResponse")]
+        System.IAsyncResult BeginInscriuresCurs(AssistentCurs ac, System.AsyncCallback callback, object asyncState);
+        
+        int EndInscriuresCurs(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/GetCursosAlumne", ReplyAction="http://tempuri.org/iServei/GetCursosAlumneResponse")]
+        System.IAsyncResult BeginGetCursosAlumne(string Id_Alumne, System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.Generic.List<CursosAlumnes> EndGetCursosAlumne(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/GetRespostesCorrectes", ReplyAction="http://tempuri.org/iServei/GetRespostesCorrectesResponse")]
+        System.IAsyncResult BeginGetRespostesCorrectes(int Id_Test, System.AsyncCallback callback, object asyncState);
+        
+        System.Collections.Generic.List<vRespostesCorrectesTest> EndGetRespostesCorrectes(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/iServei/AddTestUsuari", ReplyAction="http://tempuri.org/iServei/AddTestUsuariResponse")]
+        System.IAsyncResult BeginAddTestUsuari(TestUsuari tU, System.AsyncCallback callback, object asyncState);
+        
+        int EndAddTestUsuari(System.IAsyncResult result);
+    }
+    
+    public class HaFetTestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public HaFetTestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetForumCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetForumCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.Generic.List<Mobil.wsM.Forum> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.Generic.List<Mobil.wsM.Forum>)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetFilsForumCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetFilsForumCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.Generic.List<Mobil.wsM.vFils> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.Generic.List<Mobil.wsM.vFils>)(this.results[0]));
+            }
+        }
+    }
+    
+    public class AddFilForumCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public AddFilForumCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetDataUsingDataContractCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetDataUsingDataContractCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Mobil.wsM.CompositeType Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((Mobil.wsM.CompositeType)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetCatalegCursosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetCatalegCursosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.Generic.List<Mobil.wsM.Curs> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.Generic.List<Mobil.wsM.Curs>)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetCursosProfeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetCursosProfeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.Generic.List<Mobil.wsM.Curs> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.Generic.List<Mobil.wsM.Curs>)(this.results[0]));
+            }
+        }
+    }
+    
+    public class AddCursCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public AddCursCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public class DeleteCursCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public DeleteCursCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public class ValidarUsuariCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public ValidarUsuariCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetInfoUsuariCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetInfoUsuariCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Mobil.wsM.InfoUsuari Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((Mobil.wsM.InfoUsuari)(this.results[0]));
+            }
+        }
+    }
+    
+    public class AddPersonaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public AddPersonaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public class UpdatePersonaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public UpdatePersonaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public class UpdatePwdUsuariCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public UpdatePwdUsuariCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetContingutsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetContingutsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.Generic.List<Mobil.wsM.vContingut> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.Generic.List<Mobil.wsM.vContingut>)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetRecursosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetRecursosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.Generic.List<Mobil.wsM.vRecurs> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.Generic.List<Mobil.wsM.vRecurs>)(this.results[0]));
+            }
+        }
+    }
+    
+    public class UpdateContingutCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public UpdateContingutCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public class AddContingutCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public AddContingutCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetTestsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetTestsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.Generic.List<Mobil.wsM.Test> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.Generic.List<Mobil.wsM.Test>)(this.results[0]));
+            }
+        }
+    }
+    
+    public class AddTestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public AddTestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public class UpdateTestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public UpdateTestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetPreguntesTestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetPreguntesTestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.Generic.List<Mobil.wsM.Pregunta> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.Generic.List<Mobil.wsM.Pregunta>)(this.results[0]));
+            }
+        }
+    }
+    
+    public class DeletePreguntaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public DeletePreguntaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public class AddPreguntaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public AddPreguntaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetRespostesPreguntaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetRespostesPreguntaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.Generic.List<Mobil.wsM.vResposta> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.Generic.List<Mobil.wsM.vResposta>)(this.results[0]));
+            }
+        }
+    }
+    
+    public class AddRespostaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public AddRespostaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public class DeleteRespostaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public DeleteRespostaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public class InscriuresCursCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public InscriuresCursCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetCursosAlumneCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetCursosAlumneCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.Generic.List<Mobil.wsM.CursosAlumnes> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.Generic.List<Mobil.wsM.CursosAlumnes>)(this.results[0]));
+            }
+        }
+    }
+    
+    public class GetRespostesCorrectesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetRespostesCorrectesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.Generic.List<Mobil.wsM.vRespostesCorrectesTest> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.Generic.List<Mobil.wsM.vRespostesCorrectesTest>)(this.results[0]));
+            }
+        }
+    }
+    
+    public class AddTestUsuariCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public AddTestUsuariCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
