@@ -297,10 +297,9 @@ namespace NegociWS
             int quants = 0;
             try
             {
-                var q = (from p in context.TestUsuari
-                         where p.Usuari == usuari && p.Test == test
-                         select p).Count();
-                quants = q;
+                quants = (from p in context.TestUsuari
+                          where p.Usuari == usuari && p.Test == test
+                          select p).Count();
                 if (quants == 0)
                     return false;
                 return true;

@@ -33,8 +33,6 @@ namespace WebCampus
 
         private void CarregarCursos()
         {
-            WebCampus.ClientServeiWeb.Curs nouCurs = new WebCampus.ClientServeiWeb.Curs();
-
             WebCampus.ClientServeiWeb.Service1Client svc = new WebCampus.ClientServeiWeb.Service1Client();
             List<WebCampus.ClientServeiWeb.Curs> Llista = new List<WebCampus.ClientServeiWeb.Curs>();
 

@@ -40,8 +40,7 @@ namespace WebCampus
         {
             WebCampus.ClientServeiWeb.Service1Client ws =
                 new WebCampus.ClientServeiWeb.Service1Client();
-            Int32 id = new Int32();
-            id = Int32.Parse(gdPreguntes.DataKeys[e.RowIndex].Value.ToString());
+            Int32 id = Int32.Parse(gdPreguntes.DataKeys[e.RowIndex].Value.ToString());
             int retorn = ws.DeletePregunta(id);
             ws.Close();
             if (retorn == 0)

@@ -27,8 +27,6 @@ namespace WebCampus
 
         private void CarregarCursos()
         {
-            WebCampus.ClientServeiWeb.Curs nouCurs = new WebCampus.ClientServeiWeb.Curs();
-
             WebCampus.ClientServeiWeb.Service1Client svc = new WebCampus.ClientServeiWeb.Service1Client();
             List<WebCampus.ClientServeiWeb.CursosAlumnes> Llista = new List<WebCampus.ClientServeiWeb.CursosAlumnes>();
 
